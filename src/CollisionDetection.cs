@@ -33,11 +33,11 @@ public class CollisionDetection : MonoBehaviour {
 		if(hit.collider.name == "destination"){
 			Debug.Log (hit.collider.name);
 
-			// Stops repeat goal hits in the same frame from each awarding cash before Update runs.
-			if (!val) {
+			// val2 lets only the first goal hit pay and open the success dialog.
+			if (!val2) {
 				PlayerPrefs.SetInt ("myCash", PlayerPrefs.GetInt ("myCash") + 100);
 				tmCash.text = PlayerPrefs.GetInt ("myCash").ToString ();
-				val = true;
+				val2 = true;
                
 
 				Time.timeScale = 0;
