@@ -6,14 +6,14 @@ public class CollisionDetection : MonoBehaviour {
 	public	GameObject controls;
 	public  GameObject[] cashAnim;
 	public  TextMesh tmCash;
-	private static bool val2;
+	private static bool goalReached;
 
 	// Use this for initialization
 	void Start () {
 
 		// Static fields outlive scene reloads, so both flags are cleared on each start.
 		val = false;
-		val2 = false;
+		goalReached = false;
 	}
 
 	void Update(){
@@ -33,11 +33,11 @@ public class CollisionDetection : MonoBehaviour {
 		if(hit.collider.name == "destination"){
 			Debug.Log (hit.collider.name);
 
-			// val2 lets only the first goal hit pay and open the success dialog.
-			if (!val2) {
+			// goalReached lets only the first goal hit pay and open the success dialog.
+			if (!goalReached) {
 				PlayerPrefs.SetInt ("myCash", PlayerPrefs.GetInt ("myCash") + 100);
 				tmCash.text = PlayerPrefs.GetInt ("myCash").ToString ();
-				val2 = true;
+				goalReached = true;
                
 
 				Time.timeScale = 0;
