@@ -33,7 +33,6 @@ public class CollisionDetection : MonoBehaviour {
 		if(hit.collider.name == "destination"){
 			Debug.Log (hit.collider.name);
 
-			// goalReached lets only the first goal hit pay and open the success dialog.
 			if (!goalReached) {
 				PlayerPrefs.SetInt ("myCash", PlayerPrefs.GetInt ("myCash") + 100);
 				tmCash.text = PlayerPrefs.GetInt ("myCash").ToString ();
